@@ -1,0 +1,7 @@
+namespace QuaneRen.MP2003.SyncService.DataPump {
+    /// <summary>
+    /// Handler signature for a request to start a cycle.
+    /// </summary>
+    public delegate void StartCycleRequestEventHandler(object sender, StartCycleRequestEventArgs args);
+
+}
