@@ -54,11 +54,10 @@ namespace QuaneRen.MP2003.DataProviders {
 		}
 
 		/// <summary>
-		/// The hash is case-sensitive while Equals is not, so "SELECT" and "select" are equal but
-		/// can hash differently.
+		/// Ignores case as Equals does, so "SELECT" and "select" hash alike.
 		/// </summary>
 		public override int GetHashCode() {
-			return queryText.GetHashCode();
+			return StringComparer.CurrentCultureIgnoreCase.GetHashCode(queryText);
 		}
 
 	}

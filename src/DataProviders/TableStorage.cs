@@ -24,7 +24,7 @@ namespace QuaneRen.MP2003.DataProviders {
 		/// Throws if a stream is already open; otherwise reading restarts from the first row.
 		/// </summary>
 		public ITableReadStream OpenReadStream() {
-			CheckAction(string.Format(CultureStrings.ErrOpenTableRS, tableStorage.TableName));
+			CheckAction(string.Format(CultureStrings.ErrOpenTableRS, tableStorage.TableName, ""));
 			index = 0;
 			isReadStreamOpened = true;
 			return this;

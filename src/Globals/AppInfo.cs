@@ -231,12 +231,12 @@ namespace QuaneRen.MP2003.Globals
 			get
 			{
                 Version curVer = Assembly.GetEntryAssembly().GetName().Version;
-                return string.Format(CultureStrings.ShortTrademarkVer, curVer.Major, curVer.Minor);
+                return string.Format(CultureStrings.ShortTrademarkVer, curVer.ToString(2));
 			}
 		}
 
 		/// <summary>
-		/// Each out value is prefixed with its culture label and also written to the log.
+		/// Each out value is put into its culture label and also written to the log.
 		/// GetHotFixInfoNotDescription returns the same values without labels or logging, so
 		/// changes to the version logic must be made in both.
 		/// </summary>
@@ -274,10 +274,10 @@ namespace QuaneRen.MP2003.Globals
 			{
 				hotFixInfo.HotFixData = curVer.Build.ToString();
 			}
-			version = CultureStrings.Version 
-				+ curVer.ToString(2) + hotFixInfo.VersionData;
-			build = CultureStrings.Build + curVer.Build.ToString();
-			hotFix = CultureStrings.HotFix + hotFixInfo.HotFixData;
+			version = string.Format(CultureStrings.Version, 
+				curVer.ToString(2) + hotFixInfo.VersionData);
+			build = string.Format(CultureStrings.Build, curVer.Build);
+			hotFix = string.Format(CultureStrings.HotFix, hotFixInfo.HotFixData);
 			Log.Write(version, Log.MessageType.sfAlways, null);
 			Log.Write(build, Log.MessageType.sfAlways, null);
 			Log.Write(hotFix, Log.MessageType.sfAlways, null);

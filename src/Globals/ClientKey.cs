@@ -13,8 +13,7 @@ namespace QuaneRen.MP2003.Globals
 		public ClientKey(int curClientID, string curSAreaID)
 		{
 			clientID = curClientID;
-			// Trim throws if curSAreaID is null; the setter below does not trim, so the getter
-			// trims again.
+			// Trim throws if curSAreaID is null; the setter below trims too.
 			sareaID = curSAreaID.Trim();
 		}
 
@@ -27,7 +26,7 @@ namespace QuaneRen.MP2003.Globals
 		public string SAreaID
 		{
 			get { return sareaID.Trim(); }
-			set { sareaID = value; }
+			set { sareaID = value.Trim(); }
 		}
 
 		public string Key
@@ -53,9 +52,8 @@ namespace QuaneRen.MP2003.Globals
 		}
 
 		/// <summary>
-		/// Equality compares trimmed areas, while GetHashCode uses Key built from the untrimmed
-		/// field. Values set through the setter with padding can therefore be equal yet hash
-		/// differently.
+		/// Equality compares trimmed areas, and GetHashCode uses Key built from the same trimmed
+		/// field, so equal keys hash alike.
 		/// </summary>
 		public override bool Equals(object obj)
 		{
