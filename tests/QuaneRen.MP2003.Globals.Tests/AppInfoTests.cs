@@ -31,7 +31,7 @@ namespace QuaneRen.MP2003.Globals.Tests
 			Assert.Equal("", AppInfo.GetDefaultDBParam(SystemType.reportBuilder, DBType.dbMySql).DBName);
 
 			Assert.Equal("PostgreDB", AppInfo.GetDatabaseTypeName(DBType.dbPostgre));
-			Assert.Equal("MarketPOS SArea Manager", AppInfo.GetAppName(SystemType.salesArea));
+			Assert.Equal(AppInfo.CaptionTrademark + " SArea Manager", AppInfo.GetAppName(SystemType.salesArea));
 			Assert.Equal("", AppInfo.GetAppName(SystemType.Unknown));
 			MPException e = Assert.Throws<MPException>(() => AppInfo.GetDatabaseTypeName((DBType)99));
 			Assert.Equal("Unknown DBType '99'.", e.Message);
@@ -76,7 +76,7 @@ namespace QuaneRen.MP2003.Globals.Tests
 			string major = version.ToString(2);
 
 			string[] lines = RunExample("<Version><VersionData>.1</VersionData><HotFixData>HF7</HotFixData></Version>");
-			Assert.Equal("MarketPOS " + major, lines[2]);
+			Assert.Equal(AppInfo.CaptionTrademark + " " + major, lines[2]);
 			Assert.Equal("Version " + major + ".1", lines[3]);
 			Assert.Equal("Build " + version.Build, lines[4]);
 			Assert.Equal("Hotfix HF7", lines[5]);
