@@ -121,8 +121,9 @@ namespace QuaneRen.MP2003.DataProviders {
 
 
 		/// <summary>
-		/// After cutting to maxLen, trailing quotes are stripped so the cut cannot leave half an
-		/// escaped pair. For example "ab''" with maxLen 3 gives "ab'" and then "ab".
+		/// After cutting to maxLen, an odd run of trailing quotes loses its last one so the cut cannot
+		/// leave half an escaped pair. For example "ab''" with maxLen 3 gives "ab'" and then "ab";
+		/// whole pairs stay.
 		/// </summary>
 		protected virtual string NormalizeString(string val, int maxLen) {
 			if (val.Length == 0) return val;
@@ -130,7 +131,7 @@ namespace QuaneRen.MP2003.DataProviders {
 			if (val.Length > maxLen) {
 				val = val.Substring(0,maxLen);
 			}
-			while(val.Length > 0 && val[val.Length - 1] == '\'') {
+			while(val.Length > 0 && val[val.Length - 1] == '\'' && (val.Length - val.TrimEnd('\'').Length) % 2 == 1) {
 				val = val.Substring(0,val.Length - 1);
 			}
 

@@ -31,6 +31,7 @@ namespace QuaneRen.MP2003.Globals
             RegistryKey KeyRun = (Registry.LocalMachine.OpenSubKey(KeyName));
 
             object AutoLaunch = KeyRun.GetValue(systemType.ToString());
+            KeyRun.Close();
 
             if (AutoLaunch == null)
                 return false;
@@ -47,9 +48,9 @@ namespace QuaneRen.MP2003.Globals
             if (!startupAssemblyPath.EndsWith(System.IO.Path.DirectorySeparatorChar.ToString()))
                 startupAssemblyPath += System.IO.Path.DirectorySeparatorChar;
 
-            // The command line is the folder, the domain friendly name and " /hidden", with " /se"
-            // added for the small edition.
-            startupAssemblyPath += System.AppDomain.CurrentDomain.FriendlyName + " " + ParamRunService;
+            // The command line is the folder and the domain friendly name in quotes, so a path with
+            // a space stays one, then " /hidden", with " /se" added for the small edition.
+            startupAssemblyPath = "\"" + startupAssemblyPath + System.AppDomain.CurrentDomain.FriendlyName + "\" " + ParamRunService;
 
             if (isSmallEdition)
                 startupAssemblyPath += " " + ParamSmallEditionMode;
@@ -62,6 +63,7 @@ namespace QuaneRen.MP2003.Globals
 
                 // Overwrites any existing entry, so repeated calls leave a single entry.
                 KeyRun.SetValue(systemType.ToString(), startupAssemblyPath);
+                KeyRun.Close();
             }
             else
             {
@@ -69,6 +71,7 @@ namespace QuaneRen.MP2003.Globals
 
                 // With false, a missing value is ignored, so removing twice does not throw.
                 KeyRun.DeleteValue(systemType.ToString(), false);
+                KeyRun.Close();
             }
         }
         #endregion

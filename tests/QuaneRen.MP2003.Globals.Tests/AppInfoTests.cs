@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Reflection;
+using System.Text.RegularExpressions;
 using Microsoft.Win32;
 using QuaneRen.MP2003.Globals;
 using Xunit;
@@ -100,8 +101,9 @@ namespace QuaneRen.MP2003.Globals.Tests
 
 			Autorun.SetAutorun(SystemType.TSServer, true, true);
 			Assert.True(Autorun.IsAutorun(SystemType.TSServer));
+			// The program's path is quoted, so a folder with a space in its name still starts.
 			using(RegistryKey run = Registry.LocalMachine.OpenSubKey(runKey))
-				Assert.EndsWith(AppDomain.CurrentDomain.FriendlyName + " /hidden /se", (string)run.GetValue("TSServer"));
+				Assert.Matches("^\"[^\"]*" + Regex.Escape(AppDomain.CurrentDomain.FriendlyName) + "\" /hidden /se$", (string)run.GetValue("TSServer"));
 			Assert.False(Autorun.IsAutorun(SystemType.printServer));
 
 			Autorun.SetAutorun(SystemType.TSServer, false, false);
