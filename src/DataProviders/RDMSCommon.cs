@@ -131,7 +131,7 @@ namespace QuaneRen.MP2003.DataProviders {
 			if (val.Length > maxLen) {
 				val = val.Substring(0,maxLen);
 			}
-			while(val.Length > 0 && val[val.Length - 1] == '\'' && (val.Length - val.TrimEnd('\'').Length) % 2 == 1) {
+			if(val.Length > 0 && val[val.Length - 1] == '\'' && (val.Length - val.TrimEnd('\'').Length) % 2 == 1) {
 				val = val.Substring(0,val.Length - 1);
 			}
 
