@@ -14,14 +14,14 @@ namespace QuaneRen.MP2003.Globals.CashDesk
         /// Short texts, keyed by permission. A key can appear only once, and only Init writes to
         /// this map.
         /// </summary>
-        private static System.Collections.Generic.Dictionary<CashierPermissions, string> shortDescription;
+        private static Dictionary<CashierPermissions, string> shortDescription;
 
         /// <summary>
         /// Long texts, keyed by permission. This map's keys are kept apart from the short map's and
         /// need not match them. A permission with only a short entry gets string.Empty from
         /// GetLongDescription, and the reverse also holds.
         /// </summary>
-        private static System.Collections.Generic.Dictionary<CashierPermissions, string> longDescription;
+        private static Dictionary<CashierPermissions, string> longDescription;
 
         /// <summary>
         /// The runtime runs this once, before the first use of any static member. If anything here
@@ -33,8 +33,8 @@ namespace QuaneRen.MP2003.Globals.CashDesk
         {
             // Both dictionaries must exist before Init runs, because Init only adds to them.
             // Calling Init first would throw NullReferenceException on its first Add.
-            CashierPermissionDescription.shortDescription = new System.Collections.Generic.Dictionary<CashierPermissions, System.String>();
-			CashierPermissionDescription.longDescription  = new System.Collections.Generic.Dictionary<CashierPermissions, System.String>();
+            CashierPermissionDescription.shortDescription = new Dictionary<CashierPermissions, string>();
+			CashierPermissionDescription.longDescription  = new Dictionary<CashierPermissions, string>();
 			// The texts are read from CultureStrings here, once. Later lookups return the strings
 			// stored at this moment and do not read CultureStrings again. Whatever those members'
 			// results depend on counts only when this class is first touched.
