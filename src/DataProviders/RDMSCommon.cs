@@ -115,7 +115,7 @@ namespace QuaneRen.MP2003.DataProviders {
 
 		protected virtual string NormalizeString(string val) {
 			if (val.Length == 0) return val;
-			val = val.Substring(0,val.Length).Replace("'","''");
+			val = val.Replace("'","''");
 			return val;
 		}
 
@@ -127,7 +127,7 @@ namespace QuaneRen.MP2003.DataProviders {
 		/// </summary>
 		protected virtual string NormalizeString(string val, int maxLen) {
 			if (val.Length == 0) return val;
-			val = val.Substring(0,val.Length).Replace("'","''");
+			val = val.Replace("'","''");
 			if (val.Length > maxLen) {
 				val = val.Substring(0,maxLen);
 			}
