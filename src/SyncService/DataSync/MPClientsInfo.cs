@@ -56,8 +56,8 @@ namespace QuaneRen.MP2003.SyncService.DataSync {
 				else if (de.Value is System.Collections.Generic.Dictionary<int,int>) {
 					System.Collections.Generic.Dictionary<int,int> d = new System.Collections.Generic.Dictionary<int,int>();
 					System.Collections.Generic.Dictionary<int,int> oldValue = (System.Collections.Generic.Dictionary<int,int>)de.Value;
-					foreach (int inner_de in oldValue.Keys) {
-						d[inner_de] = oldValue[inner_de];
+					foreach (int innerKey in oldValue.Keys) {
+						d[innerKey] = oldValue[innerKey];
 					}
 
 					copyInfo.clientInfo[de.Key] = d;
