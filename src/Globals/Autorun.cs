@@ -28,7 +28,7 @@ namespace QuaneRen.MP2003.Globals
         public static bool IsAutorun(SystemType systemType)
         {
             // Opened read-only, because only the presence of the value matters, not its contents.
-            RegistryKey KeyRun = (Registry.LocalMachine.OpenSubKey(KeyName));
+            RegistryKey KeyRun = Registry.LocalMachine.OpenSubKey(KeyName);
 
             object AutoLaunch = KeyRun.GetValue(systemType.ToString());
             KeyRun.Close();
@@ -59,7 +59,7 @@ namespace QuaneRen.MP2003.Globals
             // HKEY_LOCAL_MACHINE\SOFTWARE\Microsoft\Windows\CurrentVersion\Run
             if (autorun)
             {
-                RegistryKey KeyRun = (Registry.LocalMachine.OpenSubKey(KeyName, true));
+                RegistryKey KeyRun = Registry.LocalMachine.OpenSubKey(KeyName, true);
 
                 // Overwrites any existing entry, so repeated calls leave a single entry.
                 KeyRun.SetValue(systemType.ToString(), startupAssemblyPath);
@@ -67,7 +67,7 @@ namespace QuaneRen.MP2003.Globals
             }
             else
             {
-                RegistryKey KeyRun = (Registry.LocalMachine.OpenSubKey(KeyName, true));
+                RegistryKey KeyRun = Registry.LocalMachine.OpenSubKey(KeyName, true);
 
                 // With false, a missing value is ignored, so removing twice does not throw.
                 KeyRun.DeleteValue(systemType.ToString(), false);
